@@ -42,6 +42,8 @@ public class spin : UnityEngine.MonoBehaviour
 			{
 				var yaw = verticalSpeed *touch.deltaPosition.x;
 				var pitch = horozontalSpeed *touch.deltaPosition.y;
+				h = yaw;
+				v = pitch;
 
 				// Only vertical drag tilts the object.
 				transform.Rotate(pitch, 0, 0);
