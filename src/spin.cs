@@ -23,14 +23,12 @@ public class spin : UnityEngine.MonoBehaviour
 
 	public virtual void Update()
 	{
-		// Range with equal bounds returns h, so Speed is reset to h every frame and the decrement
-		// below never carries over.
 		Speed = UnityEngine.Random.Range(h, h);
 
 		if ((h > 0)) {
 			// Scaling by deltaTime makes h a rate in degrees per second.
 			transform.Rotate(UnityEngine.Vector3.forward * UnityEngine.Time.deltaTime * h);
-			Speed = Speed - 1;
+			h = Speed - 1;
 		}
 		else h = 0;
 
