@@ -7,7 +7,7 @@ public class spin : UnityEngine.MonoBehaviour
 
 	private float v;
 
-	private float horozontalSpeed = 1f;
+	private float horizontalSpeed = 1f;
 
 	private float verticalSpeed = 1f;
 
@@ -39,7 +39,7 @@ public class spin : UnityEngine.MonoBehaviour
 			if (touch.phase == UnityEngine.TouchPhase.Moved)
 			{
 				var yaw = verticalSpeed *touch.deltaPosition.x;
-				var pitch = horozontalSpeed *touch.deltaPosition.y;
+				var pitch = horizontalSpeed *touch.deltaPosition.y;
 				h = yaw;
 				v = pitch;
 
