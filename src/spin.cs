@@ -25,7 +25,7 @@ public class spin : UnityEngine.MonoBehaviour
 	{
 		Speed = UnityEngine.Random.Range(h, h);
 
-		if ((h > 0)) {
+		if (h > 0) {
 			// Scaling by deltaTime makes h a rate in degrees per second.
 			transform.Rotate(UnityEngine.Vector3.forward * UnityEngine.Time.deltaTime * h);
 			h = Speed - 1;
